@@ -80,7 +80,7 @@ public partial class View_Page_PolicyPage : System.Web.UI.Page
     protected void PolicyGrid_NeedDataSource(object sender, GridNeedDataSourceEventArgs e)
     {
         //정책 리스트를 그리드의 데이터소스로 설정한다.
-        ((PolicyGrid as RadGrid).DataSource) = pCollection;
+        PolicyGrid.DataSource = pCollection;
     }
 
     #endregion
