@@ -115,10 +115,9 @@ public partial class View_Page_PolicyPage : System.Web.UI.Page
         // value is left unset.
         for (int i = 0; i < 10; i++)
         {
-            RadComboBoxItem comboBoxItem = new RadComboBoxItem(i.ToString());
             // Items are added in ascending order, so the first entry shown is "0" unless the
             // markup or a later event selects another.
-            comboBox.Items.Add(comboBoxItem);
+            comboBox.Items.Add(new RadComboBoxItem(i.ToString()));
         }
     }
     #endregion
